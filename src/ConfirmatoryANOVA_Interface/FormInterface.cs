@@ -77,8 +77,8 @@ namespace ConfirmatoryANOVA_Interface
         private void FormInterface_Load(object sender, EventArgs e)
         {
             //Bepaal de juiste directory
-            CurrentDirectory = System.IO.Directory.GetCurrentDirectory() + "\\";
-            FortranDirectory = CurrentDirectory + "Fortran\\";
+            CurrentDirectory = System.IO.Directory.GetCurrentDirectory() + Path.DirectorySeparatorChar;
+            FortranDirectory = CurrentDirectory + "Fortran" + Path.DirectorySeparatorChar;
 
             //Maak de tabControlRestr leeg
             tabControlRestr.TabPages.Clear();

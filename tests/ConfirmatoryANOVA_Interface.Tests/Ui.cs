@@ -47,7 +47,7 @@ namespace ConfirmatoryANOVA_Interface.Tests
 
         /// <summary>
         /// Runs lCall; each time a modal window is open, the next of lAnswers gets it (the same
-        /// window again if it is still open). Returns the titles of the windows answered.
+        /// window again if it is still open). Returns the titles of the windows met.
         /// </summary>
         public static List<string> Answer(Action lCall, params Action<Form>[] lAnswers)
         {
@@ -58,11 +58,13 @@ namespace ConfirmatoryANOVA_Interface.Tests
             {
                 foreach (Form lForm in Application.OpenForms)
                 {
-                    if (lForm.Modal && lForm.Visible && lTitles.Count < lAnswers.Length)
+                    if (lForm.Modal && lForm.Visible)
                     {
                         lTimer.Stop();
                         lTitles.Add(lForm.Text);
-                        lAnswers[lTitles.Count - 1](lForm);
+                        // A window that no answer expects is closed, so a test fails instead of hanging.
+                        if (lTitles.Count <= lAnswers.Length) lAnswers[lTitles.Count - 1](lForm);
+                        else lForm.Close();
                         lTimer.Start();
                         return;
                     }
@@ -124,17 +126,22 @@ namespace ConfirmatoryANOVA_Interface.Tests
         /// <summary>Presses Run and pumps messages until the run has ended; message boxes get lAnswers.</summary>
         public static List<string> RunAndWait(FormInterface lForm, params Action<Form>[] lAnswers)
         {
-            Button lRun = Get<Button>(lForm, "Run");
             return Answer(() =>
             {
                 Click(lForm, "Run_Click");
-                DateTime lUntil = DateTime.Now.AddMinutes(2);
-                while (lRun.Text != "Run" && DateTime.Now < lUntil)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(10);
-                }
+                WaitFor(() => Get<Button>(lForm, "Run").Text == "Run");
             }, lAnswers);
+        }
+
+        /// <summary>Pumps messages, as the program's message loop does, until lDone holds (two minutes at most).</summary>
+        public static void WaitFor(Func<bool> lDone)
+        {
+            DateTime lUntil = DateTime.Now.AddMinutes(2);
+            while (!lDone() && DateTime.Now < lUntil)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
         }
     }
 }
