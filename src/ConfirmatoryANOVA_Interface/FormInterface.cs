@@ -730,10 +730,8 @@ namespace ConfirmatoryANOVA_Interface
         {
             if (tabControlRestr.TabPages.Count > 1)
             {
-                // The tab is removed before ModelList, so ModelList.RemoveAt uses the index that
-                // SelectedIndex has after removal. This is not always the removed tab's index.
-                tabControlRestr.TabPages.RemoveAt(tabControlRestr.SelectedIndex);
                 ModelList.RemoveAt(tabControlRestr.SelectedIndex);
+                tabControlRestr.TabPages.RemoveAt(tabControlRestr.SelectedIndex);
 
                 // update de ModelNaam
                 for (int lTeller = 1; lTeller < tabControlRestr.TabPages.Count + 1; lTeller++)

@@ -8,6 +8,9 @@ namespace ConfirmatoryANOVA_Interface
     {
       
         System.ComponentModel.IContainer components = null;
+        bool lORICvalid = true;
+        bool lFbarValid = true;
+        bool lBMSvalid = true;
         public SettingsInput()
         {
             InitializeComponent();
@@ -111,9 +114,8 @@ namespace ConfirmatoryANOVA_Interface
 
 
 
-            // An empty box hides the warning but still disables Ok, even though Ok would fill in
-            // the default; clearing any one box blocks confirming.
-            if (this.textBoxORIC.Text == string.Empty) { this.FouteInvoerlabelORIC.Visible = false; check = false; }
+            // An empty box shows no warning and keeps Ok on: Ok fills in the default.
+            if (this.textBoxORIC.Text == string.Empty) { this.FouteInvoerlabelORIC.Visible = false; check = true; }
             else if (double.TryParse(this.textBoxORIC.Text, out GetGetal))
             {
                 // Any positive double passes, so fractional values such as 0.5 enable Ok; only
@@ -124,9 +126,9 @@ namespace ConfirmatoryANOVA_Interface
             }
             else { this.FouteInvoerlabelORIC.Text = "The number of iterations for ORIC must be a number!"; this.FouteInvoerlabelORIC.Visible = true; check = false; }
 
-            // Each of the three handlers sets Ok's enabled state from its own box only. A valid
-            // edit in one box re-enables Ok while another box may still show a warning.
-            if (check == false)
+            // Ok is enabled only while none of the three boxes shows a warning.
+            lORICvalid = check;
+            if (!lORICvalid || !lFbarValid || !lBMSvalid)
             {
                 Okbutton.Enabled = false;
             }
@@ -144,7 +146,7 @@ namespace ConfirmatoryANOVA_Interface
 
 
 
-            if (this.textBoxFbar.Text == string.Empty) { this.FouteInvoerlabelFbar.Visible = false; check = false; }
+            if (this.textBoxFbar.Text == string.Empty) { this.FouteInvoerlabelFbar.Visible = false; check = true; }
             else if (double.TryParse(this.textBoxFbar.Text, out GetGetal))
             {
                 if (GetGetal <= 0) { this.FouteInvoerlabelFbar.Text = "The number of iterations for Fbar must be greater than 0!"; this.FouteInvoerlabelFbar.Visible = true; check = false; }
@@ -152,7 +154,8 @@ namespace ConfirmatoryANOVA_Interface
             }
             else { this.FouteInvoerlabelFbar.Text = "The number of iterations for Fbar must be a number!"; this.FouteInvoerlabelFbar.Visible = true; check = false; }
 
-            if (check == false)
+            lFbarValid = check;
+            if (!lORICvalid || !lFbarValid || !lBMSvalid)
             {
                 Okbutton.Enabled = false;
             }
@@ -170,7 +173,7 @@ namespace ConfirmatoryANOVA_Interface
 
 
 
-            if (this.textBoxBMS.Text == string.Empty) { this.FouteInvoerlabelBMS.Visible = false; check = false; }
+            if (this.textBoxBMS.Text == string.Empty) { this.FouteInvoerlabelBMS.Visible = false; check = true; }
             else if (double.TryParse(this.textBoxBMS.Text, out GetGetal))
             {
                 if (GetGetal <= 0) { this.FouteInvoerlabelBMS.Text = "The number of iterations for BMS must be greater than 0!"; this.FouteInvoerlabelBMS.Visible = true; check = false; }
@@ -178,7 +181,8 @@ namespace ConfirmatoryANOVA_Interface
             }
             else { this.FouteInvoerlabelBMS.Text = "The number of iterations for BMS must be a number!"; this.FouteInvoerlabelBMS.Visible = true; check = false; }
 
-            if (check == false)
+            lBMSvalid = check;
+            if (!lORICvalid || !lFbarValid || !lBMSvalid)
             {
               Okbutton.Enabled = false;
             }
