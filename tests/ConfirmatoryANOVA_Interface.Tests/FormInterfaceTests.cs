@@ -22,6 +22,16 @@ namespace ConfirmatoryANOVA_Interface.Tests
         }
 
         [Fact]
+        public void Tutorial_ThePdfStandsWhereBothLinksLookForIt()
+        {
+            using (FormInterface lForm = Ui.Start())
+            {
+                byte[] lPdf = System.IO.File.ReadAllBytes(Ui.Get<string>(lForm, "CurrentDirectory") + "Tutorial_ConfirmatoryANOVA.pdf");
+                Assert.Equal("%PDF", System.Text.Encoding.ASCII.GetString(lPdf, 0, 4));
+            }
+        }
+
+        [Fact]
         public void Data_ThreeGroupsGiveKAndTheObservationCounts()
         {
             using (FormInterface lForm = Ui.Start())
