@@ -122,8 +122,10 @@ namespace ConfirmatoryANOVA_Interface.Tests
                 Assert.True(lWarning.Visible);
                 Assert.Contains("between 1 and 'the number of groups'", lWarning.Text);
                 Assert.False(lAddHypothesis.Enabled || lAddRestriction.Enabled);
+                Assert.False(Ui.Get<CheckBox>(lForm, "checkBoxDoneModels").Checked);
                 lFirst.Text = "1";
                 Assert.False(lWarning.Visible);
+                Assert.True(Ui.Get<CheckBox>(lForm, "checkBoxDoneModels").Checked);
 
                 // Removing the last of three hypotheses takes that one out of ModelList.
                 Ui.AddHypothesis(lForm, new[] { 2, 1, 3 }, new[] { "<", "=" });
