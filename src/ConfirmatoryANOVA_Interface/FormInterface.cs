@@ -106,6 +106,10 @@ namespace ConfirmatoryANOVA_Interface
                // order, are the observation counts per group.
                SortedList<int, int> DictGroup = lDataForm.getGroupsDictionary();
                TextBoxNrOfGroups.Text = DictGroup.Count.ToString();
+               // The hypothesis tabs hold one box per group, so data with another number of
+               // groups removes them all.
+               if (DictGroup.Count != NumberOfGroups)
+                   while (tabControlRestr.TabPages.Count > 0) RemoveHypothesisButton_Click(sender, e);
                NumberOfGroups = DictGroup.Count;
                // Rebuilds one observation box per group before filling them, so the list and the
                // boxes have the same number of entries.
@@ -173,6 +177,7 @@ namespace ConfirmatoryANOVA_Interface
             }
             else
             {
+                flowPanelNOO.Controls.Clear();
                 flowPanelNOO.Visible = false;
                 FouteInvoerlabelNOO.Visible = false;
                 checkBoxDoneNOO.Checked = false;

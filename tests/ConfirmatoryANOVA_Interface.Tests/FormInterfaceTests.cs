@@ -60,6 +60,10 @@ namespace ConfirmatoryANOVA_Interface.Tests
                 Assert.False(Ui.Get<CheckBox>(lForm, "checkBoxDoneNOG").Checked);
 
                 Ui.EnterData(lForm, ThreeGroups);
+                // One group after three: the three count boxes go too.
+                Ui.EnterData(lForm, "1 1\n2 1\n");
+                Assert.Empty(Ui.Get<FlowLayoutPanel>(lForm, "flowPanelNOO").Controls);
+                Assert.False(Ui.Get<CheckBox>(lForm, "checkBoxDoneNOG").Checked);
                 string lWarning = null;
                 // A line that is not two numbers, or a gap in the group numbers, keeps the dialog open.
                 List<string> lOpened = Ui.EnterData(lForm, "1 1\n\n2 x\n",
@@ -141,6 +145,13 @@ namespace ConfirmatoryANOVA_Interface.Tests
                 Assert.Equal(new[] { "H1", "H2" }, Texts(lTabs.TabPages));
                 Assert.Equal(new[] { "H1", "H3" }, Names(lForm));
                 Assert.Equal("3", Ui.Find<TextBox>(lTabs.TabPages[1], lBox => true).Text);
+
+                // The tabs have three boxes a row: data with four groups removes them.
+                Ui.EnterData(lForm, ThreeGroups + "7 4\n");
+                Assert.Empty(lTabs.TabPages);
+                Assert.Empty(Names(lForm));
+                Assert.True(lAddHypothesis.Enabled);
+                Assert.True(Ui.Get<CheckBox>(lForm, "checkBoxDoneModels").Checked);
             }
         }
 
