@@ -1407,6 +1407,10 @@ namespace ConfirmatoryANOVA_Interface
 
                             File.WriteAllText(FortranDirectory + "Data.txt", Data);
 
+                            // A previous run's report is removed too, so that only this run's
+                            // Output.txt can be copied under the user's name.
+                            if (File.Exists(FortranDirectory + "Output.txt")) File.Delete(FortranDirectory + "Output.txt");
+
                             RunTextBox.Text = string.Empty;
                             Enable(false);
                             // While a run is active Run.Text is "Stop". Run_Click uses this text
@@ -1531,6 +1535,8 @@ namespace ConfirmatoryANOVA_Interface
                     worker.ReportProgress( 0,s);
 
                 }
+                sr.Dispose();
+                process.Dispose();
 
             }
             catch (Exception)
@@ -1601,15 +1607,15 @@ namespace ConfirmatoryANOVA_Interface
         }
 
         /// <summary>
-        /// Appends to Output.txt either the stop notice (warning) or the hypothesis list, then
-        /// copies it under the user's name. It then shows a message box for the verdict, resets the
-        /// buttons and opens the report.
+        /// Unless the user stopped the run, appends to Output.txt either the stop notice (warning)
+        /// or the hypothesis list, then copies it under the user's name. It then shows a message
+        /// box for the verdict, resets the buttons and opens the report.
         /// </summary>
         private void lBackGroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             try
             {
-                if (File.Exists(FortranDirectory + "Output.txt"))
+                if (FortranError != 3 && File.Exists(FortranDirectory + "Output.txt"))
                 {
                     if (FortranError == 1)
                     {

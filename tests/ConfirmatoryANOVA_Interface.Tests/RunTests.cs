@@ -123,6 +123,21 @@ namespace ConfirmatoryANOVA_Interface.Tests
                 Assert.Empty(Process.GetProcessesByName("ConfirmatoryANOVA_Fortran"));
                 Assert.DoesNotContain("The methods are performed", lProgress.Text);
                 Assert.True(File.Exists("Error.txt"));
+                Assert.False(File.Exists("RunStop.txt"));
+
+                // An engine that does not start gives no report either, though Output.txt is left
+                // from the run before.
+                string lEngine = Path.Combine("Fortran", "ConfirmatoryANOVA_Fortran.exe");
+                File.Move(lEngine, lEngine + ".away");
+                try
+                {
+                    Assert.Equal(new[] { "No methods performed." }, Ui.RunAndWait(lForm, Ui.Press("OK")));
+                }
+                finally
+                {
+                    File.Move(lEngine + ".away", lEngine);
+                }
+                Assert.False(File.Exists("RunStop.txt"));
             }
         }
     }
