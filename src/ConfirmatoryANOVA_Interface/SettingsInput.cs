@@ -108,7 +108,7 @@ namespace ConfirmatoryANOVA_Interface
 
         private void textBoxORIC_TextChanged(object sender, EventArgs e)
         {
-            double GetGetal = 0;
+            int GetGetal = 0;
             bool check = true;
 
 
@@ -116,10 +116,9 @@ namespace ConfirmatoryANOVA_Interface
 
             // An empty box shows no warning and keeps Ok on: Ok fills in the default.
             if (this.textBoxORIC.Text == string.Empty) { this.FouteInvoerlabelORIC.Visible = false; check = true; }
-            else if (double.TryParse(this.textBoxORIC.Text, out GetGetal))
+            else if (int.TryParse(this.textBoxORIC.Text, out GetGetal))
             {
-                // Any positive double passes, so fractional values such as 0.5 enable Ok; only
-                // zero and negatives are refused.
+                // Only whole numbers pass; a fraction such as 0.5 counts as not a number.
                 if (GetGetal <= 0) { this.FouteInvoerlabelORIC.Text = "The number of iterations for ORIC must be greater than 0!"; this.FouteInvoerlabelORIC.Visible = true; check = false; }
                 else { this.FouteInvoerlabelORIC.Visible = false; check = true; }
 
@@ -140,14 +139,14 @@ namespace ConfirmatoryANOVA_Interface
 
         private void textBoxFbar_TextChanged(object sender, EventArgs e)
         {
-            double GetGetal = 0;
+            int GetGetal = 0;
             bool check = true;
 
 
 
 
             if (this.textBoxFbar.Text == string.Empty) { this.FouteInvoerlabelFbar.Visible = false; check = true; }
-            else if (double.TryParse(this.textBoxFbar.Text, out GetGetal))
+            else if (int.TryParse(this.textBoxFbar.Text, out GetGetal))
             {
                 if (GetGetal <= 0) { this.FouteInvoerlabelFbar.Text = "The number of iterations for Fbar must be greater than 0!"; this.FouteInvoerlabelFbar.Visible = true; check = false; }
                 else { this.FouteInvoerlabelFbar.Visible = false; check = true; }
@@ -167,14 +166,14 @@ namespace ConfirmatoryANOVA_Interface
 
         private void textBoxBMS_TextChanged(object sender, EventArgs e)
         {
-            double GetGetal = 0;
+            int GetGetal = 0;
             bool check = true;
 
 
 
 
             if (this.textBoxBMS.Text == string.Empty) { this.FouteInvoerlabelBMS.Visible = false; check = true; }
-            else if (double.TryParse(this.textBoxBMS.Text, out GetGetal))
+            else if (int.TryParse(this.textBoxBMS.Text, out GetGetal))
             {
                 if (GetGetal <= 0) { this.FouteInvoerlabelBMS.Text = "The number of iterations for BMS must be greater than 0!"; this.FouteInvoerlabelBMS.Visible = true; check = false; }
                 else { this.FouteInvoerlabelBMS.Visible = false; check = true; }
