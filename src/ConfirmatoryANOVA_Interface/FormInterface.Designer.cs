@@ -320,7 +320,7 @@ namespace ConfirmatoryANOVA_Interface
             this.tabControlRestr.Size = new System.Drawing.Size(454, 191);
             this.tabControlRestr.TabIndex = 24;
             this.toolTip1.SetToolTip(this.tabControlRestr, "Every model can consist of multiple restrictions / lines.");
-            this.tabControlRestr.Click += new System.EventHandler(this.tabControlRestr_TabIndexChanged);
+            this.tabControlRestr.Click += new System.EventHandler(this.tabControlRestr_Click);
             this.tabControlRestr.SelectedIndexChanged += new System.EventHandler(this.tabControlRestr_SelectedIndexChanged);
             // 
             // tabPageModel1

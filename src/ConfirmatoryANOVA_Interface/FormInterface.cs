@@ -1747,10 +1747,9 @@ namespace ConfirmatoryANOVA_Interface
         }
 
         /// <summary>
-        /// Wired to the tab control's Click event, so every click on it checks all restrictions
-        /// again.
+        /// Every click on the tab control checks all restrictions again.
         /// </summary>
-        private void tabControlRestr_TabIndexChanged(object sender, EventArgs e)
+        private void tabControlRestr_Click(object sender, EventArgs e)
         {
             CheckModelSpec();     
         }

@@ -62,7 +62,7 @@ namespace ConfirmatoryANOVA_Interface
             this.linkLabelTutorial.TabIndex = 53;
             this.linkLabelTutorial.TabStop = true;
             this.linkLabelTutorial.Text = "Tutorial";
-            this.linkLabelTutorial.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelTutorialData_LinkClicked);
+            this.linkLabelTutorial.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelTutorial_LinkClicked);
             // 
             // labelNote
             // 

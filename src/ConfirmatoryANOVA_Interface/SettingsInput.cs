@@ -60,7 +60,7 @@ namespace ConfirmatoryANOVA_Interface
 
 
 
-        private void linkLabelTutorialData_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+        private void linkLabelTutorial_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
             try
             {
