@@ -980,10 +980,8 @@ namespace ConfirmatoryANOVA_Interface
                 lTextBox.Size = new System.Drawing.Size(30, 25);
                 lFlow.Controls.Add(lTextBox);
                 lTextBox.TextChanged += new System.EventHandler(this.ltextBoxMod_TextChanged);
-                // The comparators are placed between boxes, so there are k - 1 of them. The test
-                // uses the field NumberOfGroups, not the parameter, and every caller passes that
-                // same field.
-                if (teller < NumberOfGroups)
+                // The comparators are placed between boxes, so there are k - 1 of them.
+                if (teller < InputNumberOfGroups)
                 {
                     ComboBox lbox = new ComboBox();
                     lbox.Size = new System.Drawing.Size(40, 25);
@@ -1318,8 +1316,7 @@ namespace ConfirmatoryANOVA_Interface
                             {
                                 // Character code 956 is the Greek small letter mu. It is used for
                                 // the group means in the report text.
-                                int i = 956;
-                                string greek = Convert.ToChar(i).ToString();
+                                string greek = Convert.ToChar(956).ToString();
 
                                 // lWriteStringHOI is the readable list of hypotheses. It is
                                 // appended to the report after the run, or to Error.txt on error,
