@@ -187,7 +187,7 @@ namespace ConfirmatoryANOVA_Interface
             }
             if (lNoMessages) checkBoxDoneNOG.Checked = true;
             else checkBoxDoneNOG.Checked = false;
-        }//EndTextBoxNOP_TextChanged
+        }// End of TextBoxNrOfGroups_TextChanged
 
         /// <summary>
         /// Controleer het aantal observaties per groep
@@ -197,12 +197,12 @@ namespace ConfirmatoryANOVA_Interface
             bool lCorrectIntegers = true;
             bool lNoMessages = true;
 
-            foreach (Control teller1 in flowPanelNOO.Controls)
+            foreach (Control lTextBoxNOO in flowPanelNOO.Controls)
             {
-                if (teller1.Text.Trim() != string.Empty)
+                if (lTextBoxNOO.Text.Trim() != string.Empty)
                 {
                     int lInt;
-                    bool lIsInt = int.TryParse(teller1.Text, out lInt);
+                    bool lIsInt = int.TryParse(lTextBoxNOO.Text, out lInt);
                     if (lIsInt == false)
                         lCorrectIntegers = false;
                     else
@@ -306,8 +306,8 @@ namespace ConfirmatoryANOVA_Interface
             }
             else
             {
-                bool lIsUsableDeltaWaarde = double.TryParse(TextBoxPV.Text, out lDouble);
-                if (lIsUsableDeltaWaarde)
+                bool lIsUsablePVWaarde = double.TryParse(TextBoxPV.Text, out lDouble);
+                if (lIsUsablePVWaarde)
                 {
                     if (lDouble > 0)
                     {
